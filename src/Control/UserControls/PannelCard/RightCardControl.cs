@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace GeekDesk.Control.UserControls.PannelCard
+{
+    public class RightCardControl : UserControl
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GeekDesk.MyThread
+{
+    public class MouseHookThread
+    {
+        private readonly WindowContext context;
+
+        public MouseHookThread(WindowContext context)
+        {
+            this.context = context;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GeekDesk.Plugins.EveryThing
+{
+    public class EveryThingUtil
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace GeekDesk.Task
+{
+    public class ToDoTask
+    {
+        private readonly WindowContext context;
+
+        public ToDoTask(WindowContext context)
+        {
+            this.context = context;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GeekDesk.Util
+{
+    public class ProcessUtil
+    {
+        private readonly WindowContext context;
+
+        public ProcessUtil(WindowContext context)
+        {
+            this.context = context;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GeekDesk.ViewModel
+{
+    public class AppData
+    {
+    }
+}
