@@ -11,7 +11,6 @@ using GeekDesk.MyThread;
 using GeekDesk.ViewModel.Temp;
 using GeekDesk.Control.UserControls.PannelCard;
 using GeekDesk.Task;
-using Border = System.Windows.Controls.Border;
 
 namespace GeekDesk
 {
@@ -68,17 +67,17 @@ namespace GeekDesk
             FileWatcher = new FileWatcher(this);
         }
 
-        public void SetBackground(Brush vb)
+        public void SetBackground(Brush brush)
         {
             // BGBorder may be a Control or a Border. Both expose Background, but they share no
             // type that has it.
-            if (BGBorder is System.Windows.Controls.Control fe)
+            if (BGBorder is System.Windows.Controls.Control control)
             {
-                fe.Background = vb;
+                control.Background = brush;
             }
             else if(BGBorder is Border border) 
             {
-                border.Background = vb;
+                border.Background = brush;
             }
 
         }
